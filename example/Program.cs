@@ -8,5 +8,7 @@ using Verse;
 RuntimeHelpers.RunClassConstructor(typeof(ModEntry).TypeHandle);
 var pawn = new Pawn { genes = new Pawn_GeneTracker() };
 foreach (string met in args)
+{
     pawn.genes.GenesListForReading.Add(new Gene { def = new GeneDef { biostatMet = int.Parse(met) } });
+}
 System.Console.WriteLine(new Need_Food(pawn).MaxLevel);

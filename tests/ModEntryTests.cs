@@ -19,7 +19,9 @@ public class ModEntryTests
         {
             pawn.genes = new Pawn_GeneTracker();
             foreach (int met in mets)
+            {
                 pawn.genes.GenesListForReading.Add(new Gene { def = new GeneDef { biostatMet = met } });
+            }
         }
         Assert.Equal(expected, new Need_Food(pawn).MaxLevel);
     }
