@@ -35,19 +35,19 @@ namespace MetabolicHungerBalance
             // Zero or positive totals leave the capacity unchanged.
             if (totalMetBiostat < 0)
             {
-                float warningHunger = 1f;
+                float capacityMultiplier = 1f;
                 // A total of -3 turns a base capacity of 1.0 into 1.8.
                 switch (totalMetBiostat)
                 {
-                    case -1: warningHunger = 1.3f; break;
-                    case -2: warningHunger = 1.5f; break;
-                    case -3: warningHunger = 1.8f; break;
-                    case -4: warningHunger = 2.0f; break;
+                    case -1: capacityMultiplier = 1.3f; break;
+                    case -2: capacityMultiplier = 1.5f; break;
+                    case -3: capacityMultiplier = 1.8f; break;
+                    case -4: capacityMultiplier = 2.0f; break;
                     // Reached only for totals of -5 or lower, so capacity caps at 2.3 times the
                     // base.
-                    default: warningHunger = 2.3f; break;
+                    default: capacityMultiplier = 2.3f; break;
                 }
-                __result *= warningHunger;
+                __result *= capacityMultiplier;
             }
         }
     }
